@@ -1,5 +1,5 @@
-#:project ../001_DorbeRelPDFAddIn
-#:project ../002_DorbeRelPDFPDFUtils
+#:project ../DorbeRel.PDF.AddIn
+#:project ../DorbeRel.PDF.PDFUtils
 using DorbeRel.PDF.AddIn;
 using DorbeRel.PDF.PDFUtils;
 
