@@ -1,4 +1,4 @@
-// Stand-in for the PDF Clown library, which no registry serves; PDFsharp does the PDF work.
+// Stand-in for PDF Clown, which no registry serves; PDFsharp does the PDF work.
 using System.Collections.Generic;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
@@ -7,7 +7,7 @@ namespace org.pdfclown.files
 {
     public enum SerializationModeEnum { Incremental }
 
-    public class File
+    public class File : System.IDisposable
     {
         public documents.Document Document { get; }
 
@@ -18,6 +18,8 @@ namespace org.pdfclown.files
             foreach (PdfPage page in PdfReader.Open(path, PdfDocumentOpenMode.Import).Pages)
                 Document.Pages.Add(new documents.Page { PdfPage = page });
         }
+
+        public void Dispose() { }
 
         public void Save(string path, SerializationModeEnum mode)
         {

@@ -14,7 +14,7 @@ namespace DorbeRel.PDF.PDFUtils
 
         public void Import(String inputFile)
         {
-            var input = new org.pdfclown.files.File(inputFile);
+            using var input = new org.pdfclown.files.File(inputFile);
             var inputDocument = input.Document;
             foreach(org.pdfclown.documents.Page inputPage in inputDocument.Pages)
             {
